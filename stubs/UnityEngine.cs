@@ -1,0 +1,2 @@
+// Stand-in for Unity's engine: only the namespace that src/AdsIds.cs names.
+namespace UnityEngine{}
